@@ -1,0 +1,55 @@
+// Stand-in for the Unity engine: only the members that the component, the example and the tests call.
+// The engine itself (scenes, the frame loop, rendering, UI events) is not rebuilt.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class GameObject
+    {
+        readonly List<Component> components = new List<Component>();
+
+        public GameObject()
+        {
+            transform = AddComponent<Transform>();
+        }
+
+        public Transform transform { get; }
+
+        public T AddComponent<T>() where T : Component, new()
+        {
+            var component = new T { gameObject = this };
+            components.Add(component);
+            return component;
+        }
+
+        public T GetComponent<T>() where T : Component
+        {
+            return (T)components.Find(c => c is T);
+        }
+    }
+
+    public class Component
+    {
+        public GameObject gameObject { get; internal set; }
+
+        public T GetComponent<T>() where T : Component
+        {
+            return gameObject.GetComponent<T>();
+        }
+    }
+
+    public class Transform : Component { }
+
+    public class Camera : Component { }
+
+    public class MonoBehaviour : Component { }
+
+    [AttributeUsage(AttributeTargets.Field)]
+    public class HideInInspector : Attribute { }
+}
+
+namespace UnityEngine.UI
+{
+    public class Button { }
+}
