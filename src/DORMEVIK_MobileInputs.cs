@@ -20,7 +20,7 @@ public class DORMEVIK_MobileInputs : MonoBehaviour {
     public bool handBreak;
 
     /// <summary>
-    /// Clears work through work8 only; work9 and truckWork keep their values.
+    /// Clears all eleven work modes; truckCover keeps its value.
     /// </summary>
     public void WorksButton_OnClick()
     {
@@ -33,6 +33,8 @@ public class DORMEVIK_MobileInputs : MonoBehaviour {
         work6 = false;
         work7 = false;
         work8 = false;
+        work9 = false;
+        truckWork = false;
     }
 
     /// <summary>

@@ -60,6 +60,19 @@ public class MobileInputsTests
     }
 
     [Fact]
+    public void WorksButtonTurnsEveryModeOffAndLeavesTheCover()
+    {
+        inputs.TruckCover(true);
+        foreach (var handler in WorkHandlers())
+        {
+            handler(true);
+            inputs.WorksButton_OnClick();
+            Assert.DoesNotContain(true, WorkFlags());
+            Assert.True(inputs.truckCover);
+        }
+    }
+
+    [Fact]
     public void TruckCoverLeavesTheWorkModeAsItIs()
     {
         inputs.Work3(true);
