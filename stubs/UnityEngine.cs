@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public class GameObject
     {
-        readonly List<Component> components = new List<Component>();
+        internal readonly List<Component> components = new List<Component>();
 
         public GameObject()
         {
@@ -22,11 +22,6 @@ namespace UnityEngine
             components.Add(component);
             return component;
         }
-
-        public T GetComponent<T>() where T : Component
-        {
-            return (T)components.Find(c => c is T);
-        }
     }
 
     public class Component
@@ -35,7 +30,7 @@ namespace UnityEngine
 
         public T GetComponent<T>() where T : Component
         {
-            return gameObject.GetComponent<T>();
+            return (T)gameObject.components.Find(c => c is T);
         }
     }
 
